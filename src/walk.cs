@@ -11,6 +11,6 @@ public class walk : MonoBehaviour
     {
         // Moves 10 units per second. Translate reads the vector in the object's local space by
         // default.
-        transform.Translate(transform.forward * 10 * Time.deltaTime);
+        transform.Translate(Vector3.forward * 10 * Time.deltaTime);
     }
 }

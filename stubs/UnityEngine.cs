@@ -59,7 +59,6 @@ namespace UnityEngine
     public class Transform : Component
     {
         public Vector3 position;
-        public Vector3 forward => new Vector3(0, 0, 1);
 
         public void Translate(Vector3 translation) => position = position + translation;
     }
@@ -67,6 +66,7 @@ namespace UnityEngine
     public struct Vector3
     {
         public float x, y, z;
+        public static Vector3 forward => new Vector3(0, 0, 1);
 
         public Vector3(float x, float y, float z) => (this.x, this.y, this.z) = (x, y, z);
 
