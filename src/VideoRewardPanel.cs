@@ -8,14 +8,14 @@ public class VideoRewardPanel : MonoBehaviour
 
     void Awake()
     {
-        RefreshfreeCount();
+        RefreshFreeCount();
     }
 
     /// <summary>
     /// The free button shows only while a "free" video is loaded and at least one free reward
     /// remains.
     /// </summary>
-    void RefreshfreeCount()
+    void RefreshFreeCount()
     {
         if (YunBuAdManager.Instance.HasVideo("free") && GameDataManager.IsHaveFreeRewardCount() > 0)
         {
@@ -42,7 +42,7 @@ public class VideoRewardPanel : MonoBehaviour
                 RefreshUserCoins();
                 // Checked again after the count drops, so the button hides once the last free
                 // reward is used.
-                RefreshfreeCount();
+                RefreshFreeCount();
             });
         }
     }
