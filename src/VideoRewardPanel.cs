@@ -35,9 +35,8 @@ public class VideoRewardPanel : MonoBehaviour
             // before redrawing.
             YunBuAdManager.Instance.ShowVideo("free", true, (int OnFinish) =>
             {
-                PlayerPrefs.SetInt("coins", (PlayerPrefs.GetInt("coins", 0) + 100));
-                int num = GameDataManager.IsHaveFreeRewardCount();
-                PlayerPrefs.SetInt("FreeRewardCount", --num);
+                PlayerPrefs.SetInt("coins", PlayerPrefs.GetInt("coins", 0) + 100);
+                PlayerPrefs.SetInt("FreeRewardCount", GameDataManager.IsHaveFreeRewardCount() - 1);
                 PlayerPrefs.Save();
                 RefreshUserCoins();
                 // Checked again after the count drops, so the button hides once the last free
